@@ -5,9 +5,6 @@ using System.Web;
 using System.Data.SqlClient;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Common;
-using Ramco.VW.RT.Web.Handler;
-using Ramco.VW.RT.Web.ScriptProcessor;
 using Plf.Ramco.WebCallout.Interface;
 namespace womodwo_
 {
