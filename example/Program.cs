@@ -8,7 +8,6 @@ using System.Web;
 using System.Web.SessionState;
 using System.Xml;
 using Plf.Ramco.WebCallout.Interface;
-using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 
 namespace womodwo_example

@@ -5,7 +5,6 @@ using System.IO;
 using System.Web;
 using System.Xml;
 using Plf.Ramco.WebCallout.Interface;
-using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 using Xunit;
 using womodwo_example;
