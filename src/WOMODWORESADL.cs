@@ -33,8 +33,7 @@ namespace womodwo_
 		{
 			try
 			{
-				IControl rControl = null;
-				return rControl;
+				return null;
 			}
 			catch(Exception e)
 			{
@@ -59,9 +58,7 @@ namespace womodwo_
 		{
 			try
 			{
-				string sValue = "";
-
-				return sValue;
+				return "";
 			}
 			catch(Exception e)
 			{
@@ -140,8 +137,7 @@ namespace womodwo_
 		{
 			try
 			{
-				IGlobalVariable rGlobalVariable = null;
-				return rGlobalVariable;
+				return null;
 			}
 			catch(Exception e)
 			{
@@ -195,12 +191,10 @@ namespace womodwo_
 		{
 			try
 			{
-				// The starting value of -1 is always overwritten. The hook always reports exactly
-				// one instance for any link and data item, whatever the screen holds.
-				long nCount=-1;
+				// The hook always reports exactly one instance for any link and data item,
+				// whatever the screen holds.
 				// One instance matches the index base of 1 that GetDataItem uses for nInstance.
-				nCount = 1;
-				return nCount;
+				return 1;
 			}
 			catch(Exception e)
 			{
@@ -661,9 +655,7 @@ namespace womodwo_
 
 			try
 			{
-
-				IControl rControl = null;
-				return rControl;
+				return null;
 			}
 			catch(Exception e)
 			{
@@ -678,8 +670,7 @@ namespace womodwo_
 		{
 			try
 			{
-				IControl rControl = null;
-				return rControl;
+				return null;
 			}
 			catch(Exception e)
 			{
@@ -698,8 +689,7 @@ namespace womodwo_
 		{
 			try
 			{
-				IControl rControl = null;
-				return rControl;
+				return null;
 			}
 			catch(Exception e)
 			{
@@ -722,11 +712,7 @@ namespace womodwo_
 		{
 			try
 			{
-
-				string sValue = "";
-
-
-				return sValue;
+				return "";
 			}
 			catch(Exception e)
 			{
@@ -744,10 +730,7 @@ namespace womodwo_
 		{
 			try
 			{
-				string sValue = "";
-
-
-				return sValue;
+				return "";
 			}
 			catch(Exception e)
 			{
@@ -765,10 +748,7 @@ namespace womodwo_
 		{
 			try
 			{
-				string sValue = "";
-
-
-				return sValue;
+				return "";
 			}
 			catch(Exception e)
 			{
@@ -789,13 +769,9 @@ namespace womodwo_
 		{
 			try
 			{
-				long nCount=-1;
-
-
 				// Always reports one instance. A value of 0 here would tell the caller the data
 				// item is absent.
-				nCount = 1;
-				return nCount;
+				return 1;
 			}
 			catch(Exception e)
 			{
@@ -812,11 +788,7 @@ namespace womodwo_
 		{
 			try
 			{
-				long nCount=-1;
-
-
-				nCount = 1;
-				return nCount;
+				return 1;
 			}
 			catch(Exception e)
 			{
@@ -833,11 +805,7 @@ namespace womodwo_
 		{
 			try
 			{
-				long nCount=-1;
-
-
-				nCount = 1;
-				return nCount;
+				return 1;
 			}
 			catch(Exception e)
 			{
@@ -927,8 +895,7 @@ namespace womodwo_
 		{
 			try
 			{
-				IGlobalVariable rGlobalVariable = null;
-				return rGlobalVariable;
+				return null;
 			}
 			catch(Exception e)
 			{
@@ -1371,12 +1338,9 @@ namespace womodwo_
 		{
 			try
 			{
-
 				// Returns null, whereas the interface-level GetContextValue returns true. Callers
 				// of the two context getters therefore see different defaults for the same name.
-				object sValue=null;
-			
-				return sValue;
+				return null;
 			}
 			catch(Exception e)
 			{
@@ -1392,10 +1356,7 @@ namespace womodwo_
 		{
 			try
 			{
-
-				object sValue=null;
-			
-				return sValue;
+				return null;
 			}
 			catch(Exception e)
 			{
@@ -1412,9 +1373,7 @@ namespace womodwo_
 
 			try
 			{
-				object sValue=null;
-
-				return sValue;
+				return null;
 			}
 			catch(Exception e)
 			{

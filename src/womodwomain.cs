@@ -22,8 +22,7 @@ namespace womodwo_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -42,8 +41,7 @@ namespace womodwo_
             try
             {
                 // An empty string is the neutral default data item value.
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -83,8 +81,7 @@ namespace womodwo_
         {
             try
             {
-                IGlobalVariable globalVariable = null;
-                return globalVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -119,8 +116,7 @@ namespace womodwo_
             {
                 // A default of 1, not 0, so a caller looping over instances still reads a single
                 // one.
-                Int64 intInstances = 1;
-                return intInstances;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -210,8 +206,7 @@ namespace womodwo_
             try
             {
                 // An empty string is the neutral default display URL.
-                String sDisplayName = "";
-                return sDisplayName;
+                return "";
             }
             catch (Exception exx)
             {
@@ -451,8 +446,7 @@ namespace womodwo_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -465,8 +459,7 @@ namespace womodwo_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -482,8 +475,7 @@ namespace womodwo_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -500,8 +492,7 @@ namespace womodwo_
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -514,8 +505,7 @@ namespace womodwo_
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -528,8 +518,7 @@ namespace womodwo_
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -547,8 +536,7 @@ namespace womodwo_
             try
             {
                 // Default of one instance, matching GetDataItemInstances.
-                Int64 intInstances = 1;
-                return intInstances;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -561,8 +549,7 @@ namespace womodwo_
         {
             try
             {
-                Int64 intInstances = 1;
-                return intInstances;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -575,8 +562,7 @@ namespace womodwo_
         {
             try
             {
-                Int64 intInstances = 1;
-                return intInstances;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -639,8 +625,7 @@ namespace womodwo_
         {
             try
             {
-                IGlobalVariable globalVariable = null;
-                return globalVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -978,8 +963,7 @@ namespace womodwo_
         {
             try
             {
-                Object objTemp = null;
-                return objTemp;
+                return null;
             }
             catch (Exception exx)
             {
@@ -992,8 +976,7 @@ namespace womodwo_
         {
             try
             {
-                Object objTemp = null;
-                return objTemp;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1006,8 +989,7 @@ namespace womodwo_
         {
             try
             {
-                Object objTemp = null;
-                return objTemp;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1140,8 +1122,7 @@ namespace womodwo_
         {
             try
             {
-                String sDisplayName = "";
-                return sDisplayName;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1154,8 +1135,7 @@ namespace womodwo_
         {
             try
             {
-                String sDisplayName = "";
-                return sDisplayName;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1168,8 +1148,7 @@ namespace womodwo_
         {
             try
             {
-                String sDisplayName = "";
-                return sDisplayName;
+                return "";
             }
             catch (Exception exx)
             {

@@ -1200,7 +1200,7 @@ public class womodwostasksadl:IILBO,IContext,IIlboCallOut
                 // by a public method and all of its hooks.
                 imgs.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }

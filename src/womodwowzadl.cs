@@ -532,7 +532,7 @@ namespace womodwo_
    {
         try
         {
-            return (long)1;
+            return 1;
         }
         catch (Exception ex)
         {
@@ -545,7 +545,7 @@ namespace womodwo_
    {
         try
         {
-            return (long)1;
+            return 1;
         }
         catch (Exception ex)
         {
@@ -558,7 +558,7 @@ namespace womodwo_
    {
         try
         {
-            return (long)1;
+            return 1;
         }
         catch (Exception ex)
         {
