@@ -1184,8 +1184,8 @@ namespace womodwo_
                 // The session manager is looked up per request under the session key
                 // "SessionManager". Outside a live request, HttpContext.Current or Session is
                 // null, and the failure lands in the empty catch below.
-                ISessionManager SessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage IMsg = SessionManager.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The message carries the error number, its text and the method label. The label
                 // names the hook and the arguments it received, so the entry can be traced back to
                 // the call that failed.

@@ -1216,12 +1216,12 @@ namespace womodwo_
             {
                 // The cast expects the session slot to hold an ISessionManager. A null slot or one
                 // of another type throws, and the catch below absorbs it.
-                ISessionManager ism = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage msgObject = ism.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // Arguments go in this order: error number, message text, then the method
                 // description as its location. The fourth value is always empty and the fifth
                 // always "5", for every hook in this class.
-                msgObject.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

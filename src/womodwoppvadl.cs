@@ -1506,12 +1506,12 @@ namespace womodwo_
 				// This reads the current HTTP request's session. It depends on HttpContext.Current
 				// and Session being present, so it only works when called on a request thread that
 				// has session state enabled.
-				ISessionManager oSessionManager =	(ISessionManager) HttpContext.Current.Session["SessionManager"];
-				IMessage oMsg = oSessionManager.GetMessageObject();
+				ISessionManager ISManager =	(ISessionManager) HttpContext.Current.Session["SessionManager"];
+				IMessage IMsg = ISManager.GetMessageObject();
 				// The fourth argument is always empty and the fifth is always "5" for every error
 				// this class reports. Messages from this class differ only in error number, text
 				// and method string.
-				oMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
 			catch(Exception)
 			{

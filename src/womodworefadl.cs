@@ -1207,12 +1207,12 @@ namespace womodwo_
 				// The session manager is read from the current HTTP session under the key
 				// "SessionManager", so this only records anything while a request with session
 				// state is active.
-				ISessionManager sManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-				IMessage _IMessage = sManager.GetMessageObject();
+				ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+				IMessage IMsg = ISManager.GetMessageObject();
 				// The message goes into the session's message list with the method text as its
 				// source, an empty fourth argument and the fixed value "5", so the host can show
 				// it to the user after the hook returns.
-				_IMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
 			catch (Exception)
 			{

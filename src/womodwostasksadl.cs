@@ -1193,12 +1193,12 @@ public class womodwostasksadl:IILBO,IContext,IIlboCallOut
                 // HttpContext.Current is null outside an ASP.NET request, and the session entry
                 // may be missing. Either case raises an exception inside this try block, and the
                 // empty catch below absorbs it.
-                ISessionManager sm = ((ISessionManager)HttpContext.Current.Session["SessionManager"]);
-                IMessage imgs = sm.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The method label, such as "womodwostasksadl : GetDataItem(...)", goes in as the
                 // third argument. The "ILBO00nn" code goes in as the first, so one code is shared
                 // by a public method and all of its hooks.
-                imgs.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

@@ -1744,12 +1744,12 @@ public string GetDisplayURL( string sTabName)
                 // This needs a live HttpContext with session state. Outside a request, or when the
                 // "SessionManager" entry is missing, this line or the next one throws, and the
                 // empty catch below absorbs that. The message is then lost without any sign.
-                ISessionManager mySessionManager1 = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage myMessage = mySessionManager1.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The arguments are passed in this order: error number, message text, then the
                 // method description. The code passes the last two values, an empty string and
                 // "5", unchanged on every call.
-                myMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

@@ -1204,11 +1204,11 @@ namespace womodwo_
             {
                 // HttpContext.Current is null outside a request thread, so calls made from there
                 // land in the empty catch below.
-                ISessionManager IsManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage m_Message = IsManager.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The error number becomes the message id and sMethod names the hook. The
                 // remaining arguments are fixed for every entry posted from this class.
-                m_Message.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {
