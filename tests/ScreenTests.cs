@@ -13,7 +13,8 @@ namespace womodwo_tests
 {
     /// <summary>
     /// Each screen class is created by its name from the womodwo assembly and cast to the runtime's
-    /// interfaces, as the runtime does. One theory per job, over the ten screens.
+    /// interfaces, as the runtime does. One theory per part of the screens' behaviour, over the
+    /// ten screens.
     /// </summary>
     public class ScreenTests : IDisposable
     {
